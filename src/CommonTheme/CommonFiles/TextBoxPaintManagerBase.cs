@@ -1,0 +1,6 @@
+namespace Elegant.Ui.CommonFiles
+{
+   public abstract class TextBoxPaintManagerBase : InputControlWithLabelPaintManager, ITextBoxPaintManager
+   {
+   }
+}

@@ -1,0 +1,6 @@
+namespace Elegant.Ui.Common.Theme.Windows7
+{
+   public class PopupMenuMaskedTextBoxPaintManager : PopupMenuTextBoxPaintManager, IPopupMenuMaskedTextBoxPaintManager
+   {
+   }
+}

@@ -1,0 +1,9 @@
+using Elegant.Ui.Common;
+
+namespace Elegant.Ui
+{
+	public class BackstageViewMaskedTextBoxPaintManager : BackstageViewTextBoxPaintManager,
+														 IMaskedTextBoxPaintManager
+	{
+	}
+}

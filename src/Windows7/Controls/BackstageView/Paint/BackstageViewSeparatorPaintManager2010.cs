@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+using Elegant.Ui;
+
+namespace Elegant.Ui
+{
+    public class BackstageViewSeparatorPaintManager2010 : BackstageViewSeparatorPaintManager
+    {
+        protected override Padding GetGlyphLayoutPadding()
+        {
+            return new Padding(0, 0, 0, 2);
+        }
+    }
+}
