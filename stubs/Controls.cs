@@ -151,9 +151,11 @@ namespace Elegant.Ui
       public bool UseVisualThemeForForeground { get; set; } = true;
    }
 
-   public class ListBox : System.Windows.Forms.ListBox
+   public class ListBox : Control
    {
       private NativeFont _nativeFont;
+
+      public List< object > Items { get; } = new List< object >();
 
       public NativeFont NativeFont
       {
@@ -169,7 +171,7 @@ namespace Elegant.Ui
 
       public string GetItemText( int index )
       {
-         return GetItemText( Items[ index ] );
+         return Convert.ToString( Items[ index ] );
       }
    }
 
@@ -240,6 +242,12 @@ namespace Elegant.Ui
       public TickStyle TickStyle { get; set; }
       public new bool Focused { get; set; }
       public bool FocusCuesAllowed { get; set; } = true;
+
+      /// <summary>The client area less the slider's Padding, inside which its parts lie.</summary>
+      public override Rectangle DisplayRectangle
+      {
+         get { return LayoutUtils.InflateRectangle( ClientRectangle, new Padding( -Padding.Left, -Padding.Top, -Padding.Right, -Padding.Bottom ) ); }
+      }
    }
 
    public class SliderButton : Control
@@ -279,14 +287,13 @@ namespace Elegant.Ui
       /// <summary>The pages, buttons and separators of the navigation bar, in order.</summary>
       public List< System.Windows.Forms.Control > Items { get; } = new List< System.Windows.Forms.Control >();
 
-      /// <summary>The navigation-bar tab of the page: a toggle button on this view, made on first request.</summary>
+      /// <summary>The navigation-bar tab of the page: a toggle button made on first request, for the host to place.</summary>
       public Control GetNavigationBarTab( BackstageViewPage page )
       {
          ToggleButton tab;
          if( !_tabs.TryGetValue( page, out tab ) )
          {
             tab = new ToggleButton { Text = page.Text };
-            Controls.Add( tab );
             _tabs[ page ] = tab;
          }
          return tab;

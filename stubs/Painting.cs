@@ -157,7 +157,7 @@ namespace Elegant.Ui
          }
       }
 
-      public Font Font { get; }
+      internal Font Font { get; }
 
       public IntPtr FontHandle { get; }
 
