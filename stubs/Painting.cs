@@ -38,7 +38,6 @@ namespace Elegant.Ui
    /// <summary>Paints a bitmap into a rectangle; the Padding edges keep their size, the rest stretches (or tiles).</summary>
    public class TextureGlyph : Glyph
    {
-      private readonly Bitmap _bitmap;
       private readonly Padding _padding;
 
       public TextureGlyph( Bitmap bitmap )
@@ -49,11 +48,13 @@ namespace Elegant.Ui
       public TextureGlyph( Bitmap bitmap, Padding padding )
          : base( Color.Empty, string.Empty )
       {
-         _bitmap = bitmap;
+         Image = bitmap;
          _padding = padding;
          WrapMode = WrapMode.Clamp;
          InterpolationMode = InterpolationMode.NearestNeighbor;
       }
+
+      public Bitmap Image { get; }
 
       /// <summary>None lays the bitmap out by its Padding; Fill stretches it whole; an edge docks it there at its own size.</summary>
       public DockStyle GlyphAlignment { get; set; }
@@ -65,11 +66,11 @@ namespace Elegant.Ui
 
       public override void Render( System.Windows.Forms.Control control, Graphics graphics, Rectangle bounds )
       {
-         if( _bitmap == null || bounds.Width <= 0 || bounds.Height <= 0 )
+         if( Image == null || bounds.Width <= 0 || bounds.Height <= 0 )
          {
             return;
          }
-         Size size = _bitmap.Size;
+         Size size = Image.Size;
          Padding padding = GlyphAlignment == DockStyle.None ? _padding : Padding.Empty;
          switch( GlyphAlignment )
          {
@@ -109,14 +110,14 @@ namespace Elegant.Ui
          }
          if( tile )
          {
-            using( TextureBrush brush = new TextureBrush( _bitmap, WrapMode.Tile, source ) )
+            using( TextureBrush brush = new TextureBrush( Image, WrapMode.Tile, source ) )
             {
                brush.TranslateTransform( target.X, target.Y );
                graphics.FillRectangle( brush, target );
             }
             return;
          }
-         graphics.DrawImage( _bitmap, target, source, GraphicsUnit.Pixel );
+         graphics.DrawImage( Image, target, source, GraphicsUnit.Pixel );
       }
 
       /// <summary>The three cuts of a length into a start edge, a middle and an end edge, clamped to the length.</summary>
