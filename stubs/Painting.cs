@@ -56,7 +56,7 @@ namespace Elegant.Ui
 
       public Bitmap Image { get; }
 
-      /// <summary>None lays the bitmap out by its Padding; Fill stretches it whole; an edge docks it there at its own size.</summary>
+      /// <summary>Fill stretches the whole bitmap over the bounds; otherwise it is laid out by its Padding.</summary>
       public DockStyle GlyphAlignment { get; set; }
 
       /// <summary>Tile tiles the middle parts instead of stretching them.</summary>
@@ -71,16 +71,7 @@ namespace Elegant.Ui
             return;
          }
          Size size = Image.Size;
-         Padding padding = GlyphAlignment == DockStyle.None ? _padding : Padding.Empty;
-         switch( GlyphAlignment )
-         {
-            case DockStyle.Top:
-            case DockStyle.Bottom:
-            case DockStyle.Left:
-            case DockStyle.Right:
-               bounds = Dock( bounds, size, GlyphAlignment );
-               break;
-         }
+         Padding padding = GlyphAlignment == DockStyle.Fill ? Padding.Empty : _padding;
 
          int[] sourceX = Cuts( size.Width, padding.Left, padding.Right );
          int[] sourceY = Cuts( size.Height, padding.Top, padding.Bottom );
@@ -108,16 +99,15 @@ namespace Elegant.Ui
          {
             return;
          }
-         if( tile )
+         using( TextureBrush brush = new TextureBrush( Image, WrapMode.Tile, source ) )
          {
-            using( TextureBrush brush = new TextureBrush( Image, WrapMode.Tile, source ) )
+            brush.TranslateTransform( target.X, target.Y );
+            if( !tile )
             {
-               brush.TranslateTransform( target.X, target.Y );
-               graphics.FillRectangle( brush, target );
+               brush.ScaleTransform( ( float )target.Width / source.Width, ( float )target.Height / source.Height );
             }
-            return;
+            graphics.FillRectangle( brush, target );
          }
-         graphics.DrawImage( Image, target, source, GraphicsUnit.Pixel );
       }
 
       /// <summary>The three cuts of a length into a start edge, a middle and an end edge, clamped to the length.</summary>
@@ -126,20 +116,6 @@ namespace Elegant.Ui
          start = Math.Max( 0, Math.Min( start, length ) );
          end = Math.Max( 0, Math.Min( end, length - start ) );
          return new[] { 0, start, length - end, length };
-      }
-
-      private static Rectangle Dock( Rectangle bounds, Size size, DockStyle dock )
-      {
-         int x = bounds.X + ( bounds.Width - size.Width ) / 2;
-         int y = bounds.Y + ( bounds.Height - size.Height ) / 2;
-         switch( dock )
-         {
-            case DockStyle.Top: y = bounds.Top; break;
-            case DockStyle.Bottom: y = bounds.Bottom - size.Height; break;
-            case DockStyle.Left: x = bounds.Left; break;
-            case DockStyle.Right: x = bounds.Right - size.Width; break;
-         }
-         return new Rectangle( new Point( x, y ), size );
       }
    }
 
