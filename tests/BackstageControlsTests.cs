@@ -117,8 +117,7 @@ namespace Elegant.Ui.Tests
       [InlineData( ButtonState.Normal, FlatStyle.Flat, null )]
       public void ButtonBackgroundFollowsStateAndFlatStyle( ButtonState state, FlatStyle flatStyle, string bitmap )
       {
-         Glyph glyph = Backstage().ButtonPaintManager.GetBackgroundGlyph( new Button { State = ( int )state, FlatStyle = flatStyle } );
-         Assert.Same( bitmap == null ? Glyph.Empty : ( object )Host.Resource( bitmap ), bitmap == null ? glyph : ( object )Host.TextureOf( glyph ) );
+         Host.AssertTexture( bitmap, Backstage().ButtonPaintManager.GetBackgroundGlyph( new Button { State = ( int )state, FlatStyle = flatStyle } ) );
       }
 
       [Theory]

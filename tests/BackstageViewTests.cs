@@ -64,13 +64,7 @@ namespace Elegant.Ui.Tests
       public void NavigationBarButtonBackgroundFollowsItsState( bool hovered, bool focused, bool enabled, string bitmap )
       {
          var button = new BackstageViewButton { Hovered = hovered, Focused = focused, Enabled = enabled };
-         Glyph glyph = Backstage().GetBackstageViewButtonBackgroundGlyph( new BackstageView(), button );
-         if( bitmap == null )
-         {
-            Assert.Same( Glyph.Empty, glyph );
-            return;
-         }
-         Assert.Same( Host.Resource( bitmap ), Host.TextureOf( glyph ) );
+         Host.AssertTexture( bitmap, Backstage().GetBackstageViewButtonBackgroundGlyph( new BackstageView(), button ) );
       }
 
       [Theory]

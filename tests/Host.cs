@@ -68,6 +68,17 @@ namespace Elegant.Ui.Tests
          }
       }
 
+      /// <summary>The glyph paints the theme bitmap of that name, or, for no name, is Glyph.Empty.</summary>
+      public static void AssertTexture( string bitmapName, Glyph glyph )
+      {
+         if( bitmapName == null )
+         {
+            Assert.Same( Glyph.Empty, glyph );
+            return;
+         }
+         Assert.Same( Resource( bitmapName ), TextureOf( glyph ) );
+      }
+
       /// <summary>The colour a glyph fills with.</summary>
       public static Color ColorOf( Glyph glyph )
       {
