@@ -41,6 +41,11 @@ namespace Elegant.Ui.Tests
          Assert.Same( Host.Resource( "BVNavBarSeparator" ), Host.TextureOf( paintManager.GetBackstageViewSeparatorBackgroundGlyph( view, new BackstageViewSeparator() ) ) );
          Host.AssertColor( Color.Black, paintManager.GetBackstageViewButtonTextColor( view, new BackstageViewButton() ) );
          Host.AssertColor( Color.White, paintManager.GetBackstageViewTabTextColor( view, Tab( view, true ) ) );
+
+         // The selected-tab mark sits at the tab's own right edge, wherever the tab stands.
+         ToggleButton selected = Tab( view, true );
+         selected.Bounds = new Rectangle( 10, 0, 100, 30 );
+         Assert.True( Host.Paints( "BVSelectedTabMark", new Point( 86, 15 ), selected, e => paintManager.PaintBackstageViewTabBackground( view, selected, e ) ) );
       }
 
       [Theory]

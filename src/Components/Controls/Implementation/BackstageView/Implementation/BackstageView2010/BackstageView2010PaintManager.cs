@@ -161,7 +161,7 @@ namespace Elegant.Ui.CommonFiles
 			if( toggleButton.Pressed )
 			{
 				Bitmap backgroundImage = Properties.Resources.BVSelectedTabMark;
-				var location = new Point( backstageViewTab.Right - backgroundImage.Width,
+				var location = new Point( backstageViewTab.Width - backgroundImage.Width,
 				                          ( backstageViewTab.Height - backgroundImage.Height ) / 2 );
 				var glyph = new TextureGlyph( backgroundImage );
 				glyph.Render( backstageViewTab, e.Graphics, new Rectangle( location, backgroundImage.Size ) );
