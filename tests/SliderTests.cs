@@ -38,6 +38,28 @@ namespace Elegant.Ui.Tests
          Assert.Same( Host.Resource( "SliderNextButtonNormal" ), Host.TextureOf( paintManager.GetButtonGlyph( button ) ) );
          Assert.Same( Host.Resource( "SliderHorizontalTrack" ), Host.TextureOf( paintManager.GetTrackGlyph( track ) ) );
          Assert.Equal( new Size( 10, 14 ), paintManager.GetThumbSize( Thumb( Orientation.Horizontal, TickStyle.Both ) ) );
+
+         // The backstage slider's one track bitmap keeps its left edge unstretched on a vertical track, though a
+         // horizontal track asked first.
+         ISliderPaintManager backstage = Host.LoadTheme().BackstageViewSliderPaintManager;
+         backstage.GetTrackGlyph( track );
+         var verticalTrack = new SliderTrack { Size = new Size( 20, 40 ) };
+         new Slider { Orientation = Orientation.Vertical }.Controls.Add( verticalTrack );
+         using( Graphics g = Graphics.FromImage( Host.Resource( "BVSliderTrack" ) ) )
+         {
+            g.FillRectangle( Brushes.Red, 0, 0, 2, 16 );
+            try
+            {
+               using( Bitmap bitmap = Host.Paint( 20, 40, e => backstage.PaintTrack( verticalTrack, e ) ) )
+               {
+                  Assert.Equal( Color.Red.ToArgb(), bitmap.GetPixel( 10, 20 ).ToArgb() );
+               }
+            }
+            finally
+            {
+               g.Clear( Color.Transparent );
+            }
+         }
       }
 
       [Theory]

@@ -64,14 +64,14 @@ namespace Elegant.Ui.CommonFiles
             Bitmap image = Resources.BVSliderTrack;
 
             Glyph result;
-            if (!_glyphs.TryGetValue(image, out result))
+            if (!_trackGlyphs.TryGetValue(track.Slider.Orientation, out result))
             {
                 if (track.Slider.Orientation == Orientation.Horizontal)
                     result = new TextureGlyph(image, new Padding(0, 2, 0, 0));
                 else
                     result = new TextureGlyph(image, new Padding(2, 0, 0, 0));
 
-                _glyphs[image] = result;
+                _trackGlyphs[track.Slider.Orientation] = result;
             }
 
             return result;
@@ -177,6 +177,8 @@ namespace Elegant.Ui.CommonFiles
         #region Data
 
         private readonly Dictionary<Bitmap, Glyph> _glyphs = new Dictionary<Bitmap, Glyph>();
+
+        private readonly Dictionary<Orientation, Glyph> _trackGlyphs = new Dictionary<Orientation, Glyph>();
 
         #endregion
     }
