@@ -23,6 +23,7 @@ namespace Elegant.Ui.Tests
 
          Host.AssertColor( Highlight, Host.ColorOf( textBox.GetBorderGlyph( control ) ) );
          Host.AssertColor( Color.FromArgb( 30, 57, 91 ), factory.PopupMenuMaskedTextBoxPaintManager.GetTextColor( control ) );
+         Host.AssertColor( Color.FromArgb( 30, 57, 91 ), textBox.GetTextColor( new InputControlWithLabel { State = ( int )TextBoxState.Selected } ) );
          Assert.Equal( new Padding( 9, 1, 3, 1 ), textBox.GetPadding( control ) );
          Assert.Equal( 25, factory.PopupMenuComboBoxPaintManager.DefaultImageBoxWidth );
          Assert.True( Host.Paints( "PopupMenuItemSelection", new Point( 20, 10 ), control, e => textBox.DrawSelection( control, e ) ) );

@@ -33,13 +33,13 @@ namespace Elegant.Ui.Common.Theme.Windows7
          switch( state )
          {
             case TextBoxState.Disabled:
-            case TextBoxState.Selected:
                return Color.FromArgb( 141, 141, 141 );
                 
             case TextBoxState.NotEditable:
                return Color.FromArgb( 160, 160, 160 );
 
             case TextBoxState.Hovered:
+            case TextBoxState.Selected:
             case TextBoxState.Normal:
             default:
                return Color.FromArgb( 30, 57, 91 );
