@@ -44,8 +44,8 @@ namespace Elegant.Ui.Tests
       }
 
       /// <summary>Whether a paint call draws the theme bitmap of that name at that point of the control: the blank
-      /// placeholder is made red for the call.</summary>
-      public static bool Paints( string bitmapName, Point point, System.Windows.Forms.Control control, Action< PaintEventArgs > paint )
+      /// placeholder, or only that part of it, is made red for the call.</summary>
+      public static bool Paints( string bitmapName, Point point, System.Windows.Forms.Control control, Action< PaintEventArgs > paint, Rectangle? part = null )
       {
          if( control.Width == 0 )
          {
@@ -53,7 +53,7 @@ namespace Elegant.Ui.Tests
          }
          using( Graphics g = Graphics.FromImage( Resource( bitmapName ) ) )
          {
-            g.Clear( Color.Red );
+            g.FillRectangle( Brushes.Red, part ?? new Rectangle( Point.Empty, Resource( bitmapName ).Size ) );
             try
             {
                using( Bitmap bitmap = Paint( control.Width, control.Height, paint ) )

@@ -45,21 +45,7 @@ namespace Elegant.Ui.Tests
          backstage.GetTrackGlyph( track );
          var verticalTrack = new SliderTrack { Size = new Size( 20, 40 ) };
          new Slider { Orientation = Orientation.Vertical }.Controls.Add( verticalTrack );
-         using( Graphics g = Graphics.FromImage( Host.Resource( "BVSliderTrack" ) ) )
-         {
-            g.FillRectangle( Brushes.Red, 0, 0, 2, 16 );
-            try
-            {
-               using( Bitmap bitmap = Host.Paint( 20, 40, e => backstage.PaintTrack( verticalTrack, e ) ) )
-               {
-                  Assert.Equal( Color.Red.ToArgb(), bitmap.GetPixel( 10, 20 ).ToArgb() );
-               }
-            }
-            finally
-            {
-               g.Clear( Color.Transparent );
-            }
-         }
+         Assert.True( Host.Paints( "BVSliderTrack", new Point( 10, 20 ), verticalTrack, e => backstage.PaintTrack( verticalTrack, e ), new Rectangle( 0, 0, 2, 16 ) ) );
       }
 
       [Theory]
