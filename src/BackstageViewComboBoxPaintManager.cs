@@ -88,7 +88,7 @@ namespace Elegant.Ui
 			}
 
 			Bitmap backgroundImage;
-			switch( (ComboBoxState) comboBox.State )
+			switch( comboBox.State )
 			{
 				case ComboBoxState.Hovered:
 				case ComboBoxState.DroppedDown:

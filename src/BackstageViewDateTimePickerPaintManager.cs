@@ -80,7 +80,7 @@ namespace Elegant.Ui
 			
 			Bitmap bitmap;
 	      	
-			switch ((DateTimePickerState)dateTimePicker.State)
+			switch (dateTimePicker.State)
 			{
 				case DateTimePickerState.XpThemedHovered:
 				case DateTimePickerState.XpThemedPopup:
@@ -122,7 +122,7 @@ namespace Elegant.Ui
 		{
 			Bitmap bitmap;
 			
-			switch ((DateTimePickerUpDownButtonState)button.State)
+			switch (button.State)
 			{
 				case DateTimePickerUpDownButtonState.ThemedHovered:
 					bitmap = button.IsUpButton ? Resources.BVDateTimeUpButtonHovered : Resources.BVDateTimeDownButtonHovered;

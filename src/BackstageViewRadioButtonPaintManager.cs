@@ -10,7 +10,7 @@ namespace Elegant.Ui
         {
             Bitmap retVal = null;
 
-            switch ((RadioButtonState)((Control)toggleButton).State)
+            switch ((RadioButtonState)toggleButton.State)
             {
                 case RadioButtonState.Normal:
                     return Elegant.Ui.Properties.Resources.BVRadioButtonNormal;
