@@ -8,7 +8,6 @@ namespace Elegant.Ui
    {
       protected override Bitmap GetCheckMark( ToggleButtonBase toggleButton )
       {
-         Bitmap image = null;
          switch( ( CheckBoxState )toggleButton.State )
          {
             case CheckBoxState.Normal:
@@ -50,7 +49,7 @@ namespace Elegant.Ui
             case CheckBoxState.Determinating:
                return Resources.BVCheckBoxDeterminating;
          }
-         return image;
+         return null;
       }
    }
 }

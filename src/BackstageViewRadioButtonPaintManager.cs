@@ -8,8 +8,6 @@ namespace Elegant.Ui
     {
         protected override Bitmap GetCheckMark(ToggleButtonBase toggleButton)
         {
-            Bitmap retVal = null;
-
             switch ((RadioButtonState)toggleButton.State)
             {
                 case RadioButtonState.Normal:
@@ -32,7 +30,7 @@ namespace Elegant.Ui
                     return Elegant.Ui.Properties.Resources.BVRadioButtonUnchecking;
             }
 
-            return retVal;
+            return null;
         }
     }
 }

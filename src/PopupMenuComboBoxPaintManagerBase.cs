@@ -51,8 +51,7 @@ namespace Elegant.Ui
 				_selectionGlyph = new TextureGlyph( Resources.PopupMenuItemSelection, new Padding( 3 ) );
 			}
 
-			Rectangle bounds = control.ClientRectangle;
-			_selectionGlyph.Render( control, e.Graphics, bounds );
+			_selectionGlyph.Render( control, e.Graphics, control.ClientRectangle );
 		}
 
 		public void DrawImageBox( Control control, PaintEventArgs e, Rectangle bounds )

@@ -13,8 +13,7 @@ namespace Elegant.Ui.CommonFiles
         public virtual int GetUpDownButtonWidth(NumericUpDown numericUpDown)
         {
             var buttonWidth = SystemInformation.VerticalScrollBarWidth;
-            var scaleFactor = Control.ScaleFactor;
-            if (scaleFactor.Width > 1 && SystemInfo.IsWindowsXPOrHigher)
+            if (Control.ScaleFactor.Width > 1 && SystemInfo.IsWindowsXPOrHigher)
             {
                 buttonWidth = (int) Math.Round(buttonWidth / Control.ScaleFactor.Width);
             }

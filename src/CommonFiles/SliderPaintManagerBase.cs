@@ -67,8 +67,7 @@ namespace Elegant.Ui.CommonFiles
 		{
 			if (slider.Focused && slider.FocusCuesAllowed)
 			{
-				Rectangle rectangle = slider.DisplayRectangle;
-				rectangle = LayoutUtils.InflateRectangle(rectangle, GetPadding(slider));
+				Rectangle rectangle = LayoutUtils.InflateRectangle(slider.DisplayRectangle, GetPadding(slider));
 				ControlPaint.DrawFocusRectangle(e.Graphics, rectangle);
 			}
 		}

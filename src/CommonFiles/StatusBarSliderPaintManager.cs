@@ -52,12 +52,11 @@ namespace Elegant.Ui.CommonFiles
         public override Glyph GetTickGlyph(Slider slider)
         {
             Bitmap image = Resources.StatusBarSliderTick;
-            Padding layoutPadding = new Padding(0, 1, 0, 1);
 
             Glyph result;
             if (!_glyphs.TryGetValue(image, out result))
             {
-                result = new TextureGlyph(image, layoutPadding);
+                result = new TextureGlyph(image, new Padding(0, 1, 0, 1));
                 _glyphs[image] = result;
             }
 
