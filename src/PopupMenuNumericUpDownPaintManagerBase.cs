@@ -78,14 +78,14 @@ namespace Elegant.Ui
 		protected override Glyph GetUpDownButtonGlyph( NumericUpDownButton button )
 		{
 			Bitmap backgroundImage;
-			Padding paddingCoordinatesOffset = new Padding( 3 );
+			Padding layoutPadding = new Padding( 3 );
 			
 
 			switch( (NumericUpDownButtonState)button.State )
 			{
 				case NumericUpDownButtonState.Disabled:
 					backgroundImage = Resources.NumericButtonDisabled;
-					paddingCoordinatesOffset = Padding.Empty;
+					layoutPadding = Padding.Empty;
 					break;
 				case NumericUpDownButtonState.Hovered:
 					backgroundImage = button.IsUpButton ?
@@ -107,7 +107,7 @@ namespace Elegant.Ui
 			Glyph result;
 			if( !_glyphs.TryGetValue( backgroundImage, out result ) )
 			{
-				result = new TextureGlyph( backgroundImage, paddingCoordinatesOffset );
+				result = new TextureGlyph( backgroundImage, layoutPadding );
 				_glyphs[ backgroundImage ] = result;
 			}
 			return result;

@@ -160,11 +160,11 @@ namespace Elegant.Ui.CommonFiles
 			// Для выделенного элемента рисуем маркер выделения
 			if( toggleButton.Pressed )
 			{
-				Bitmap backgroundImage = Properties.Resources.BVSelectedTabMark;
-				var location = new Point( backstageViewTab.Width - backgroundImage.Width,
-				                          ( backstageViewTab.Height - backgroundImage.Height ) / 2 );
-				var glyph = new TextureGlyph( backgroundImage );
-				glyph.Render( backstageViewTab, e.Graphics, new Rectangle( location, backgroundImage.Size ) );
+				Bitmap markImage = Properties.Resources.BVSelectedTabMark;
+				var location = new Point( backstageViewTab.Width - markImage.Width,
+				                          ( backstageViewTab.Height - markImage.Height ) / 2 );
+				var glyph = new TextureGlyph( markImage );
+				glyph.Render( backstageViewTab, e.Graphics, new Rectangle( location, markImage.Size ) );
 			}
 		}
 

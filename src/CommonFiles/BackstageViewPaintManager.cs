@@ -198,18 +198,18 @@ namespace Elegant.Ui.CommonFiles
 		/// <inheritdoc/>
 		public override Glyph GetBackstageViewButtonBackgroundGlyph(BackstageView backstageView, BackstageViewButton backstageViewButton)
 		{
-			int backstageViewStateButton = 0;
+			int buttonState = 0;
 			if (backstageViewButton.Hovered || backstageViewButton.Focused)
-				backstageViewStateButton = backstageViewButton.Enabled ? 1 : 2;
+				buttonState = backstageViewButton.Enabled ? 1 : 2;
 
 			Glyph backgroundGlyph;
-			if (_buttonBackgroundGlyphs.TryGetValue(backstageViewStateButton, out backgroundGlyph))
+			if (_buttonBackgroundGlyphs.TryGetValue(buttonState, out backgroundGlyph))
 				return backgroundGlyph;
 
 			backgroundGlyph = Glyph.Empty;
 
 			Bitmap backgroundTexture = null;
-			switch (backstageViewStateButton)
+			switch (buttonState)
 			{
 				case 1:  backgroundTexture = Properties.Resources.BVNavBarButtonHovered; break;
 				case 2:  backgroundTexture = Properties.Resources.BVNavBarButtonDisabledHovered; break;
@@ -217,7 +217,7 @@ namespace Elegant.Ui.CommonFiles
 			if (backgroundTexture != null)
 				backgroundGlyph = new TextureGlyph(backgroundTexture, GetBackstageViewButtonBackgroundGlyphLayoutPadding(backstageView, backstageViewButton));
 
-			_buttonBackgroundGlyphs[backstageViewStateButton] = backgroundGlyph;
+			_buttonBackgroundGlyphs[buttonState] = backgroundGlyph;
 			return backgroundGlyph;
 		}
 
@@ -234,12 +234,12 @@ namespace Elegant.Ui.CommonFiles
 			if (backstageViewStyle == BackstageViewStyle.None)
 				backstageViewStyle = BackstageViewStyle.DarkBlue;
 			var backstageViewToggleButton = (ToggleButton)backstageViewTab;
-			int backstageViewStateToggle = 0;
+			int tabState = 0;
 			if (backstageViewToggleButton.Pressed)
-				backstageViewStateToggle = backstageViewToggleButton.Focused ? 3 : 2;
+				tabState = backstageViewToggleButton.Focused ? 3 : 2;
 			else if (backstageViewToggleButton.Hovered)
-				backstageViewStateToggle = 1;
-			var backgroundGlyphKey = new KeyValuePair<BackstageViewStyle, int>(backstageViewStyle, backstageViewStateToggle);
+				tabState = 1;
+			var backgroundGlyphKey = new KeyValuePair<BackstageViewStyle, int>(backstageViewStyle, tabState);
 			Glyph backgroundGlyph;
 			if (_tabBackgroundGlyphs.TryGetValue(backgroundGlyphKey, out backgroundGlyph))
 				return backgroundGlyph;
@@ -378,11 +378,11 @@ namespace Elegant.Ui.CommonFiles
 						if (page == backstageViewPage)
 						{
 							Bitmap selectedTabMarkBitmap = Properties.Resources.BVSelectedTabMark;
-							var selectedTabMarkBounds = new Point(
+							var selectedTabMarkLocation = new Point(
 								tabToPageOverlappingBounds.Right - selectedTabMarkBitmap.Width,
 								tabToPageOverlappingBounds.Top + (tabToPageOverlappingBounds.Height - BackstageViewTabShadowHeight - selectedTabMarkBitmap.Height) / 2);
 							var selectedTabMarkGlyph = new TextureGlyph(selectedTabMarkBitmap);
-							selectedTabMarkGlyph.Render(backstageViewPage, e.Graphics, new Rectangle(selectedTabMarkBounds, selectedTabMarkBitmap.Size));
+							selectedTabMarkGlyph.Render(backstageViewPage, e.Graphics, new Rectangle(selectedTabMarkLocation, selectedTabMarkBitmap.Size));
 						}
 					}
 				}

@@ -42,9 +42,9 @@ namespace Elegant.Ui.CommonFiles
 		/// <summary>
 		/// <para>Gets the drop down button width.</para>
 		/// </summary>
-		/// <param name="comboBox"><para>The date time picker to get the drop down button width for.</para></param>
+		/// <param name="dateTimePicker"><para>The date time picker to get the drop down button width for.</para></param>
 		/// <returns><para>The drop down button width.</para></returns>
-		public virtual int GetDropDownButtonWidth(DateTimePicker comboBox)
+		public virtual int GetDropDownButtonWidth(DateTimePicker dateTimePicker)
 		{
 			int width = SystemInformation.VerticalScrollBarWidth;
 		
@@ -129,19 +129,19 @@ namespace Elegant.Ui.CommonFiles
 			 if (glyph != null)
 				 glyph.Render(button, e.Graphics, button.ClientRectangle);
 
-			 Rectangle dropDownRect = button.DisplayRectangle;
-			 Image dropDownArrow = GetUpDownButtonArrow(button);
-			 Size dropDownArrowSize = this.GetUpDownButtonArrowSize(button);
+			 Rectangle buttonRect = button.DisplayRectangle;
+			 Image buttonArrow = GetUpDownButtonArrow(button);
+			 Size buttonArrowSize = this.GetUpDownButtonArrowSize(button);
 
-			 if (dropDownArrow != null)
+			 if (buttonArrow != null)
 			 {
 				 Rectangle drawingRect = new Rectangle(
-					 dropDownRect.Left + (dropDownRect.Width - dropDownArrowSize.Width) / 2,
-					 dropDownRect.Top + (dropDownRect.Height - dropDownArrowSize.Height) / 2,
-					 dropDownArrowSize.Width,
-					 dropDownArrowSize.Height);
+					 buttonRect.Left + (buttonRect.Width - buttonArrowSize.Width) / 2,
+					 buttonRect.Top + (buttonRect.Height - buttonArrowSize.Height) / 2,
+					 buttonArrowSize.Width,
+					 buttonArrowSize.Height);
 
-				 e.Graphics.DrawImage(dropDownArrow, drawingRect);
+				 e.Graphics.DrawImage(buttonArrow, drawingRect);
 			 }
 		}
 

@@ -37,22 +37,22 @@ namespace Elegant.Ui.Common.Theme.Windows7
 
 		public override Glyph GetBorderGlyph( InputControlWithLabel control )
 		{
-			Color backgroundColor;
+			Color borderColor;
 			var state = (NumericUpDownState)control.State;
 			if( state == NumericUpDownState.Hovered || state == NumericUpDownState.Focused )
 			{
-				backgroundColor = Color.FromArgb( 0xff, 0xc7, 0x69 );
+				borderColor = Color.FromArgb( 0xff, 0xc7, 0x69 );
 			}
 			else
 			{
-				backgroundColor = Color.FromArgb( 170, 187, 210 );
+				borderColor = Color.FromArgb( 170, 187, 210 );
 			}
 
 			Glyph result;
-			if( !_glyphsByColor.TryGetValue( backgroundColor, out result ) )
+			if( !_glyphsByColor.TryGetValue( borderColor, out result ) )
 			{
-				result = new Glyph( backgroundColor, string.Empty );
-				_glyphsByColor[ backgroundColor ] = result;
+				result = new Glyph( borderColor, string.Empty );
+				_glyphsByColor[ borderColor ] = result;
 			}
 
 			return result;
