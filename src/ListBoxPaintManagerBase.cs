@@ -96,7 +96,7 @@ namespace Elegant.Ui
             foregroundColor = ItemHoveredTextColor;
          }
 
-         GdiUtilities.DrawText( itemControl, g, textRectangle, listBox.NativeFont.FontHandle, foregroundColor, 32, listBox.GetItemText( itemIndex ) );
+         GdiUtilities.DrawText( itemControl, g, textRectangle, listBox.NativeFont.FontHandle, foregroundColor, ( int )TextFormatFlags.SingleLine, listBox.GetItemText( itemIndex ) );
       }
 
       public void PaintItemFocusRectangle( ListBox listBox, object item, int itemIndex, bool isSelected, bool isHovered, Graphics g, Rectangle rect, Rectangle textRectangle )
