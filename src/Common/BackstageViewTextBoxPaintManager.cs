@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Elegant.Ui.CommonFiles;
 using Elegant.Ui.Properties;
-using Elegant.Ui.Common;
 
 namespace Elegant.Ui.Common
 {
