@@ -38,6 +38,7 @@ namespace Elegant.Ui
             var numericUpDown = (NumericUpDown)control;
             switch ( (NumericUpDownState)numericUpDown.State )
             {
+                case NumericUpDownState.Readonly:
                 case NumericUpDownState.DisabledReadonly:
                 case NumericUpDownState.ReadonlyHovered:
                 case NumericUpDownState.ReadonlyDropDownButton1Hovered:

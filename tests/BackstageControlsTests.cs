@@ -20,7 +20,7 @@ namespace Elegant.Ui.Tests
          var comboBox = new ComboBox { State = ComboBoxState.Pressing };
          var dropDown = new DropDown();
          comboBox.Controls.Add( dropDown );
-         var numericUpDown = new NumericUpDown();
+         var numericUpDown = new NumericUpDown { State = ( int )NumericUpDownState.Readonly };
          var upButton = new NumericUpDownButton { IsUpButton = true, State = ( int )NumericUpDownButtonState.Pressed };
          numericUpDown.Controls.Add( upButton );
          var picker = new DateTimePicker { State = DateTimePickerState.Disabled };
@@ -32,6 +32,7 @@ namespace Elegant.Ui.Tests
          Assert.True( Host.Paints( "BVComboBoxButtonPressing", new Point( 10, 1 ), dropDown, e => backstage.ComboBoxPaintManager.PaintDropDownButton( dropDown, e ) ) );
          Assert.True( Host.Paints( "DropDownArrowNormal", new Point( 10, 10 ), dropDown, e => backstage.ComboBoxPaintManager.PaintDropDownButton( dropDown, e ) ) );
          Assert.True( Host.Paints( "BVNumericUpButtonPressed", new Point( 10, 1 ), upButton, e => backstage.NumericUpDownPaintManager.PaintUpDownButton( upButton, e ) ) );
+         Host.AssertColor( Color.FromArgb( 141, 141, 141 ), backstage.NumericUpDownPaintManager.GetTextColor( numericUpDown ) );
          Host.AssertColor( Color.FromArgb( 235, 236, 237 ), backstage.DateTimePickerPaintManager.GetEditorAreaBackColor( picker ) );
          Assert.Same( Host.Resource( "BVTextBoxDisabledBackground" ), Host.TextureOf( backstage.DateTimePickerPaintManager.GetBorderGlyph( picker ) ) );
       }
