@@ -207,7 +207,7 @@ namespace Elegant.Ui.Example
          }
          Editor( "MaskedTextBoxPaintManager: Hovered", backstage.MaskedTextBoxPaintManager, new InputControlWithLabel { State = ( int )TextBoxState.Hovered, Text = "(555) 010-0199" }, false );
          ComboBoxes( false, backstage.ComboBoxPaintManager, ComboBoxState.Normal, ComboBoxState.Pressing, ComboBoxState.Disabled );
-         NumericUpDowns( false, backstage.NumericUpDownPaintManager, NumericUpDownState.Normal, NumericUpDownState.Hovered, NumericUpDownState.Disabled );
+         NumericUpDowns( false, backstage.NumericUpDownPaintManager, NumericUpDownState.Normal, NumericUpDownState.Hovered, NumericUpDownState.Readonly, NumericUpDownState.Disabled );
          DateTimePickers( false, backstage.DateTimePickerPaintManager, DateTimePickerState.Normal, DateTimePickerState.XpThemedPressed, DateTimePickerState.Disabled );
       }
 
